@@ -1,10 +1,7 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
-using static Ac.My.Resources.Resources;
-using Module = Autodesk.Revit.DB.Module;
 using Autodesk.Revit.DB;
-using Elsehemy.Windows.Forms;
 using System.ComponentModel.Design;
 using Element = Autodesk.Revit.DB.Element;
 

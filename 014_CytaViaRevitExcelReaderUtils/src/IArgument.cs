@@ -1,0 +1,6 @@
+namespace CytaVia.Revit.ExcelReader.Utils;
+
+interface IArgument<T>
+{
+    T Value { get; }
+}

@@ -1,0 +1,5 @@
+namespace CytaVia.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

@@ -1,0 +1,5 @@
+namespace CytaVia.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}
