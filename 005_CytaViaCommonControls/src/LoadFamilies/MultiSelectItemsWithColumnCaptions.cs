@@ -20,7 +20,7 @@ namespace CytaVia.CommonControls.LoadFamilies
 		/// Notifies only when the whole list is replaced. Adding or removing entries in place
 		/// raises nothing.
 		/// </summary>
-		public List<MultiSelectItemModel<T>> Items
+		public List<SelectItemModel<T>> Items
 		{
 			get => _items;
 			set
@@ -30,7 +30,7 @@ namespace CytaVia.CommonControls.LoadFamilies
 			}
 		}
 
-		private List<MultiSelectItemModel<T>> _items = new();
+		private List<SelectItemModel<T>> _items = new();
 
 		#endregion
 	}
