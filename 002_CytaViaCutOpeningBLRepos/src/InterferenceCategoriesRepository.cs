@@ -1,5 +1,5 @@
 using CytaVia.CutOpening.Domain.DTO.IntersectionCategories;
-using CytaVia.CutOpening.Structural.MepOpenings;
+using MepOpeningsConfig = CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig;
 using CytaVia.Repository.Data;
 using CytaVia.Repository.Data.Factory.Implemantations;
 using CytaVia.Repository.Data.Factory.Interfaces;

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Linq;
-using CytaVia.CommonControls.UI.TreeConfiguration.Commands;
-using Prism.Commands;
 using Prism.Events;
 using CytaVia.CommonControls.UI.RepositoriesUI.RepositoryManager.Events;
 using CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig.ConfigClassesVM;
@@ -139,9 +137,9 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "OffsetsT",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening).Offsets != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening).Offsets.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct).Offsets != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct).Offsets.ShowNotificationCircle)
             };
             // Any over Insulations is false for an empty list. An insulation whose settings for
             // this category are null, or whose Offsets, JoinOpenings or Interference part is null,
@@ -152,17 +150,17 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening).JoinOpenings != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening).JoinOpenings.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct).JoinOpenings != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct).JoinOpenings.ShowNotificationCircle)
             };
             var rectangularDuctInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "InterferenceT",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening) != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening).Interference != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuctOpening).Interference.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct) != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct).Interference != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RectangularDuct).Interference.ShowNotificationCircle)
             };
             var rectangularDuctsTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
             {
@@ -191,26 +189,26 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "OffsetsT",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening).Offsets != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening).Offsets.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct).Offsets != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct).Offsets.ShowNotificationCircle)
             };
 
             var roundDuctJoinTab = new JoinOpeningsTab()
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening).JoinOpenings != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening).JoinOpenings.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct).JoinOpenings != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct).JoinOpenings.ShowNotificationCircle)
             };
             var roundDuctInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "D_Round_Interference",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening) != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening).Interference != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuctOpening).Interference.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct) != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct).Interference != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.RoundDuct).Interference.ShowNotificationCircle)
             };
 
             var roundDuctsTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
@@ -236,25 +234,25 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "OffsetsT",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening).Offsets != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening).Offsets.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct).Offsets != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct).Offsets.ShowNotificationCircle)
             };
             var ovalDuctJoinTab = new JoinOpeningsTab()
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening).JoinOpenings != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening).JoinOpenings.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct).JoinOpenings != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct).JoinOpenings.ShowNotificationCircle)
             };
             var ovalDuctInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "InterferenceT",
                 Data = _sas.InsulationSettings.DuctsInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening) != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening).Interference != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuctOpening).Interference.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.DuctsInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct) != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct).Interference != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.OvalDuct).Interference.ShowNotificationCircle)
             };
             var ovalDuctsTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
             {
@@ -279,9 +277,9 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "OffsetsT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening).Offsets != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening).Offsets.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection).Offsets != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection).Offsets.ShowNotificationCircle)
             };
             // The four pipe nodes use the same images and the same PipesInsulations data for their
             // tabs. Only the ElementCategory in the notification lookups tells them apart, so
@@ -290,17 +288,17 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening).JoinOpenings != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening).JoinOpenings.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection).JoinOpenings != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection).JoinOpenings.ShowNotificationCircle)
             };
             var pipesFireProtectionInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "InterferenceT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening) != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening).Interference != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOpening).Interference.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection) != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection).Interference != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesFireProtection).Interference.ShowNotificationCircle)
             };
             var pipesFireProtectionTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
             {
@@ -325,25 +323,25 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "OffsetsT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening).Offsets != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening).Offsets.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing).Offsets != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing).Offsets.ShowNotificationCircle)
             };
             var pipesPlumbingJoinTab = new JoinOpeningsTab()
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening).JoinOpenings != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening).JoinOpenings.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing).JoinOpenings != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing).JoinOpenings.ShowNotificationCircle)
             };
             var pipesPlumbingInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "InterferenceT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening) != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening).Interference != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipePlumbingOpening).Interference.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing) != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing).Interference != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesPlumbing).Interference.ShowNotificationCircle)
             };
             var pipesPlumbingTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
             {
@@ -368,25 +366,25 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "OffsetsT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening).Offsets != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening).Offsets.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary).Offsets != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary).Offsets.ShowNotificationCircle)
             };
             var pipesSanitaryJoinTab = new JoinOpeningsTab()
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening).JoinOpenings != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening).JoinOpenings.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary).JoinOpenings != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary).JoinOpenings.ShowNotificationCircle)
             };
             var pipesSanitaryInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "InterferenceT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening) != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening).Interference != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeSanitaryOpening).Interference.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary) != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary).Interference != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesSanitary).Interference.ShowNotificationCircle)
             };
             var pipesSanitaryTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
             {
@@ -411,25 +409,25 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "OffsetsT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening).Offsets != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening).Offsets.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic).Offsets != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic).Offsets.ShowNotificationCircle)
             };
             var pipesHydronicJoinTab = new JoinOpeningsTab()
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening).JoinOpenings != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening).JoinOpenings.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic).JoinOpenings != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic).JoinOpenings.ShowNotificationCircle)
             };
             var pipesHydronicInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "InterferenceT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening) != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening).Interference != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeHydronicOpening).Interference.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic) != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic).Interference != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesHydronic).Interference.ShowNotificationCircle)
             };
             var pipesHydronicTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
             {
@@ -455,25 +453,25 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             {
                 TelemetryName = "OffsetsT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening).Offsets != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening).Offsets.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther).Offsets != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther).Offsets.ShowNotificationCircle)
             };
             var pipesOtherJoinTab = new JoinOpeningsTab()
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening) != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening).JoinOpenings != null &&
-                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening).JoinOpenings.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther) != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther).JoinOpenings != null &&
+                                                                                                      x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther).JoinOpenings.ShowNotificationCircle)
             };
             var pipesOtherInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "InterferenceT",
                 Data = _sas.InsulationSettings.PipesInsulations,
-                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening) != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening).Interference != null &&
-                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipeOtherOpening).Interference.ShowNotificationCircle)
+                ShowNotificationCircle = _sas.InsulationSettings.PipesInsulations.Insulations.Any(x => x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther) != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther).Interference != null &&
+                                                                                                       x.GetOffsetJoinInterferenceSettingsVM(ElementCategory.PipesOther).Interference.ShowNotificationCircle)
             };
             var pipesOtherTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
             {

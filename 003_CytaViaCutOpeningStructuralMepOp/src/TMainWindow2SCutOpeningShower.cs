@@ -9,10 +9,7 @@ using CytaVia.ElementExtentions;
 using Prism.Events;
 
 using Autodesk.Revit.DB;
-using CytaVia.Common.UI;
 using CytaVia.DataAnalytics;
-using CytaVia.Repository.Configuration;
-using CytaVia.Global;
 using CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig.ConfigClassesVM;
 
 namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
