@@ -11,13 +11,15 @@ using Xunit;
 
 namespace CytaVia.Tests;
 
-public class CutOpeningConfigurationTests
+public class CutOpeningConfigurationTests : IDisposable
 {
     private readonly string _folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
     private readonly IEventAggregator _eventAggregator = new EventAggregator();
 
     private RepositoryManagerVM<ConfigurationVM> Manager(string active = "") =>
         new RepositoryManagerFactory<ConfigurationVM>().ConstructRepositoryManager(_eventAggregator, _folder, active, new DefaultInterferenceConfigFactory(), true);
+
+    public void Dispose() => Directory.Delete(_folder, true);
 
     private string[] Files() => Directory.GetFiles(_folder).Select(Path.GetFileName).OrderBy(x => x).ToArray();
 
