@@ -69,12 +69,14 @@ public class RepositoryManagerVM<T> : BindableBase
     private IRepository<T> GetRepository(string name) =>
         RepositoryXmlBuilder<T>.Create(GetFilePath(name)).SetDefaultProvider(_defaultFactory).Build();
 
-    public void Save(T configuration)
+    private void Write(string name, T configuration)
     {
-        GetRepository(CurrentName).Save(configuration);
-        if (!ConfigurationNames.Contains(CurrentName))
-            ConfigurationNames.Add(CurrentName);
+        GetRepository(name).Save(configuration);
+        if (!ConfigurationNames.Contains(name))
+            ConfigurationNames.Add(name);
     }
+
+    public void Save(T configuration) => Write(CurrentName, configuration);
 
     /// <summary>
     /// Writes the configuration under NewName, which becomes the current name; a blank NewName
@@ -84,9 +86,7 @@ public class RepositoryManagerVM<T> : BindableBase
     {
         if (string.IsNullOrWhiteSpace(NewName))
             return;
-        GetRepository(NewName).Save(configuration);
-        if (!ConfigurationNames.Contains(NewName))
-            ConfigurationNames.Add(NewName);
+        Write(NewName, configuration);
         Current = configuration;
         _currentName = NewName;
         OnPropertyChanged(nameof(CurrentName));
@@ -99,10 +99,9 @@ public class RepositoryManagerVM<T> : BindableBase
     {
         if (string.IsNullOrWhiteSpace(NewName) || ConfigurationNames.Contains(NewName))
             return;
-        GetRepository(NewName).Save(configuration);
+        Write(NewName, configuration);
         File.Delete(GetFilePath(CurrentName));
         ConfigurationNames.Remove(CurrentName);
-        ConfigurationNames.Add(NewName);
         _currentName = NewName;
         OnPropertyChanged(nameof(CurrentName));
     }
