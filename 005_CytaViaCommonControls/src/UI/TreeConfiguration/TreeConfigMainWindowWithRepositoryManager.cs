@@ -18,7 +18,6 @@ public class TreeConfigMainWindowWithRepositoryManager<TConfig, TVM> : ITreeConf
     private readonly RepositoryManagerVM<TConfig> _repositoryManager;
     private readonly IEventAggregator _eventAggregator;
     private readonly Func<IEventAggregator, DocumentContainer, TConfig, TVM> _constructViewModel;
-    private TVM _currentConfigVM;
 
     public TreeConfigMainWindowWithRepositoryManager(TMainWindow2 window, DocumentContainer docHolder,
         RepositoryManagerVM<TConfig> repositoryManager, IEventAggregator eventAggregator,
@@ -39,11 +38,11 @@ public class TreeConfigMainWindowWithRepositoryManager<TConfig, TVM> : ITreeConf
         };
     }
 
-    public TVM GetCurentConfigVM() => _currentConfigVM;
+    /// <summary>
+    /// The view model bound in the window: the caller's, or the one of the configuration chosen last.
+    /// </summary>
+    public TVM GetCurentConfigVM() => _window.DataContext as TVM;
 
-    private void BindCurrentConfig()
-    {
-        _currentConfigVM = _constructViewModel(_eventAggregator, _docHolder, _repositoryManager.Current);
-        _window.BindCurrentConfig(_currentConfigVM);
-    }
+    private void BindCurrentConfig() =>
+        _window.BindCurrentConfig(_constructViewModel(_eventAggregator, _docHolder, _repositoryManager.Current));
 }
