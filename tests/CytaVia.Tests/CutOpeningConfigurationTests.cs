@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Resources;
+using CytaVia.CommonControls.UI.TreeConfiguration.Classes;
 using CytaVia.CommonControls.UI.RepositoriesUI.RepositoryManager.ViewModels;
 using CytaVia.CutOpening.BL.Repos;
 using CytaVia.CutOpening.Domain.Enums;
@@ -43,6 +46,23 @@ public class CutOpeningConfigurationTests : IDisposable
         Assert.True(nodes["InsulationSettings"].TabsProvider[0].ShowNotificationCircle);
         Assert.True(nodes["Beams"].ShowNotificationCircle);
         Assert.False(nodes["MainSettings"].ShowNotificationCircle);
+    }
+
+    [Fact]
+    public void EveryImageTheTreeNamesIsAResourceOfTheAssembly()
+    {
+        var nodes = new ConfigurationTreeWindowVM(_eventAggregator, null, new DefaultInterferenceConfigFactory().Create()).TreeNodes;
+        var images = nodes.Select(x => x.ImageResourceName)
+            .Concat(nodes.SelectMany(x => x.TabsProvider).Cast<TreeViewTabProviderBase>().SelectMany(x => new[] { x.TabOutterImage, x.TabOutterToolTipImage }))
+            .Where(x => x != null)
+            .Select(x => x.Substring(x.IndexOf("component") + "component".Length + 1).Replace('\\', '/').ToLowerInvariant())
+            .Distinct().ToArray();
+        var assembly = typeof(ConfigurationTreeWindowVM).Assembly;
+        using var reader = new ResourceReader(assembly.GetManifestResourceStream(assembly.GetName().Name + ".g.resources"));
+        var resources = reader.Cast<DictionaryEntry>().Select(x => (string)x.Key).ToArray();
+
+        Assert.Equal(30, images.Length);
+        Assert.All(images, x => Assert.Contains(x, resources));
     }
 
     [Fact]
