@@ -87,6 +87,9 @@ public class CutOpeningConfigurationTests : IDisposable
         manager.NewName = "Office";
         tree.RenameConfig();
         Assert.Equal(["Default.xml", "Office.xml"], Files());
+        manager.NewName = "office";
+        tree.RenameConfig();
+        Assert.Equal(["Default.xml", "Office.xml"], Files());
 
         var reopened = new RepositoryManagerFactory<ConfigurationVM>().ConstructRepositoryManager(new EventAggregator(), _folder, "Office", null, false);
         Assert.Equal(["Default", "Office"], reopened.ConfigurationNames);

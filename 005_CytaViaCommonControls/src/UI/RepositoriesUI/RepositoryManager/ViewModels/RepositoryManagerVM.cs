@@ -1,3 +1,4 @@
+using System;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
@@ -93,11 +94,11 @@ public class RepositoryManagerVM<T> : BindableBase
     }
 
     /// <summary>
-    /// Moves the current configuration to NewName; a blank or taken NewName does nothing.
+    /// Moves the current configuration to NewName; a blank or taken NewName, in any case, does nothing.
     /// </summary>
     public void Rename(T configuration)
     {
-        if (string.IsNullOrWhiteSpace(NewName) || ConfigurationNames.Contains(NewName))
+        if (string.IsNullOrWhiteSpace(NewName) || ConfigurationNames.Contains(NewName, StringComparer.OrdinalIgnoreCase))
             return;
         Write(NewName, configuration);
         File.Delete(GetFilePath(CurrentName));
