@@ -84,7 +84,7 @@ public enum CuttingElementType
 	/// Cutting element Fabrication Containment
 	/// </summary>
 	[Localized("globalCaptionFabricationContainment", "Fabrication Containment")]
-	[EnumLocalized("globalCaptionCombinedMepCurveAndFitting", "Fabrication Containment")]
+	[EnumLocalized("globalCaptionFabricationContainment", "Fabrication Containment")]
 	FabricationContainment = 10,
 
 	/// <summary>
@@ -92,20 +92,20 @@ public enum CuttingElementType
 	/// </summary>
 	[Localized("globalCaptionPipeAccessories", "Pipe Accessories")]
 	[EnumLocalized("globalCaptionPipeAccessories", "Pipe Accessories")]
-	PipeworkAccessory = 8,
+	PipeworkAccessory = 11,
 
 	/// <summary>
 	/// Cutting element type Duct Accessory
 	/// </summary>
 	[Localized("globalCaptionDuctAccessories", "Duct Accessories")]
 	[EnumLocalized("globalCaptionDuctAccessories", "Duct Accessories")]
-	DuctworkAccessory = 9,
+	DuctworkAccessory = 12,
 
 	/// <summary>
 	/// Cutting element type Other
 	/// </summary>
 	[Localized("globalCaptionOther", "Other")]
 	[EnumLocalized("globalCaptionOther", "Other")]
-	Other = 10
+	Other = 13
 	#endregion
 }

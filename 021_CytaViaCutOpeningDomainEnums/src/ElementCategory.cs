@@ -82,11 +82,7 @@ public enum ElementCategory
     [EnumLocalized("globalCaptionRoundFabricationDuctwork", "Round Fabrication Ductwork")]
     RoundFabricationDuctwork = 19,
 
-    /// <summary>
-    /// The two attributes use different keys here, so the two caption lookups can show different
-    /// text for this member.
-    /// </summary>
     [Localized("globalCaptionFabricationContainment", "Fabrication Containment")]
-    [EnumLocalized("globalCaptionCombinedMepCurveAndFitting", "Fabrication Containment")]
+    [EnumLocalized("globalCaptionFabricationContainment", "Fabrication Containment")]
     FabricationContainment = 20
 }

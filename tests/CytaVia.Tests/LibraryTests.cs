@@ -188,5 +188,8 @@ public class LibraryTests
         Assert.Equal("Fabrication Containment", DescriptionOf<EnumLocalizedAttribute>(ElementCategory.FabricationContainment));
         Assert.Equal("Pipes: Other", DescriptionOf<LocalizedAttribute>(ElementCategory.PipesOther));
         Assert.Equal("Top", DescriptionOf<EnumLocalizedAttribute>(CalculationType.Top));
+        Assert.Equal("Pipe Accessories", DescriptionOf<EnumLocalizedAttribute>(CuttingElementType.PipeworkAccessory));
+        Assert.Equal("Duct Accessories", DescriptionOf<EnumLocalizedAttribute>(CuttingElementType.DuctworkAccessory));
+        Assert.Equal("Other", DescriptionOf<EnumLocalizedAttribute>(CuttingElementType.Other));
     }
 }
