@@ -14,8 +14,8 @@ namespace CytaVia.Common.ExtensionMethods
         public static void SelectRowByKeyPress(this DataGrid dataGrid, Key key)
         {
             var typed = key >= Key.A && key <= Key.Z ? key.ToString()
-                : key >= Key.D0 && key <= Key.D9 ? ((int)(key - Key.D0)).ToString()
-                : key >= Key.NumPad0 && key <= Key.NumPad9 ? ((int)(key - Key.NumPad0)).ToString()
+                : key >= Key.D0 && key <= Key.D9 ? (key - Key.D0).ToString()
+                : key >= Key.NumPad0 && key <= Key.NumPad9 ? (key - Key.NumPad0).ToString()
                 : null;
             if (typed == null)
                 return;

@@ -489,7 +489,7 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             TreeNodes.Add(pipesOtherTree);
 
             //CableTrays
-            var colTrayOffsetsTab = new OffsetsTab(
+            var cableTrayOffsetsTab = new OffsetsTab(
                 "pack://application:,,,/CytaVia.CutOpening.Structural;component\\MepOpenings\\MepOpeningsConfig\\Resources\\Images\\Side\\CableTrayOffset.png",
                 CutOpeningMui.GetString("globalCaptionCutOffsets", "Cut Offsets"),
                 "pack://application:,,,/CytaVia.CutOpening.Structural;component\\MepOpenings\\MepOpeningsConfig\\Resources\\Images\\ToolTips\\CableTrayOffsetToolTip.png")
@@ -504,7 +504,7 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             // of looking it up by category. Each insulation in these lists therefore holds one
             // settings object for its openings. An insulation with null settings, or with a null
             // Offsets, JoinOpenings or Interference part, does not count toward the circle.
-            var colTrayJoinTab = new JoinOpeningsTab()
+            var cableTrayJoinTab = new JoinOpeningsTab()
             {
                 TelemetryName = "JoinT",
                 Data = _sas.InsulationSettings.CableTraysInsulations,
@@ -512,7 +512,7 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
                                                                                                            x.OffsetJoinInterferenceSettings.JoinOpenings != null &&
                                                                                                            x.OffsetJoinInterferenceSettings.JoinOpenings.ShowNotificationCircle)
             };
-            var colTrayInterferenceTab = new InterferenceTab()
+            var cableTrayInterferenceTab = new InterferenceTab()
             {
                 TelemetryName = "InterferenceT",
                 Data = _sas.InsulationSettings.CableTraysInsulations,
@@ -520,20 +520,20 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
                                                                                                             x.OffsetJoinInterferenceSettings.Interference != null &&
                                                                                                             x.OffsetJoinInterferenceSettings.Interference.ShowNotificationCircle)
             };
-            var colTrayTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
+            var cableTrayTabs = new ObservableCollectionEx<CytaVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces.ITreeViewTabProvider>
             {
-                colTrayOffsetsTab,
-                colTrayJoinTab,
-                colTrayInterferenceTab
+                cableTrayOffsetsTab,
+                cableTrayJoinTab,
+                cableTrayInterferenceTab
             };
-            var colTraysTree = new TreeViewNodeProvider(CutOpeningMui.GetString("globalCaptionCableTrays", "Cable Trays"), colTrayTabs, "CableTrays")
+            var cableTraysTree = new TreeViewNodeProvider(CutOpeningMui.GetString("globalCaptionCableTrays", "Cable Trays"), cableTrayTabs, "CableTrays")
             {
                 TelemetryName = "CableTraysM",
                 Data = _sas.CableTraysConfig,
                 ShowNotificationCircle = _sas.CableTraysConfig.ShowNotificationCircle,
                 ImageResourceName = "pack://application:,,,/CytaVia.CutOpening.Structural;component\\MepOpenings\\MepOpeningsConfig\\Resources\\Images\\Tree\\CableTrays.png"
             };
-            TreeNodes.Add(colTraysTree);
+            TreeNodes.Add(cableTraysTree);
 
             //Conduits
             var conduitsOffsetsTab = new OffsetsTab(

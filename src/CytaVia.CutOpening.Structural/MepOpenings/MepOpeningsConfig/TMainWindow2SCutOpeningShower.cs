@@ -35,51 +35,51 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
         public static bool? ShowForm(string title, UIApplication uiApp, string helpURl)
         {
 
-            var t_my_form_holder = new TMainWindow2Shower<ConfigurationTreeWindowVM>("60166945-F6C8-46F0-AF09-9769F1C218A5");
+            var formHolder = new TMainWindow2Shower<ConfigurationTreeWindowVM>("60166945-F6C8-46F0-AF09-9769F1C218A5");
 
             // When the holder reports an open window, nothing is built, so null here means "not
             // shown", never "cancelled".
-            if (!t_my_form_holder.WasAlreadyOpened)
+            if (!formHolder.WasAlreadyOpened)
             {
                 var resourceDictionary = new ResourceDictionary { Source = new Uri("pack://application:,,,/CytaVia.CutOpening.Structural;component/MepOpenings/MepOpeningsConfig/ConfigTemplates/ConfigTemplates.xaml", UriKind.RelativeOrAbsolute) };
                 // The config templates are merged before any view model is bound, so the tabs can
                 // find their views.
-                t_my_form_holder.Form.Resources.MergedDictionaries.Add(resourceDictionary);
+                formHolder.Form.Resources.MergedDictionaries.Add(resourceDictionary);
 
                 var docHolder = new DocumentContainer(uiApp, false, true);
 
                 IEventAggregator eventAggregator = new EventAggregator();
-                var testPath = ConfigManagerCutOpening.GetCOConfigurationsFolderPath();
+                var configurationsFolderPath = ConfigManagerCutOpening.GetCOConfigurationsFolderPath();
                 // The repository reads saved configurations from the cut-opening config folder.
                 // The interference factory supplies defaults for new entries.
                 var repositoryManagerVm =
-                    new RepositoryManagerFactory<ConfigurationVM>().ConstructRepositoryManager(eventAggregator, testPath, "",
+                    new RepositoryManagerFactory<ConfigurationVM>().ConstructRepositoryManager(eventAggregator, configurationsFolderPath, "",
                         new DefaultInterferenceConfigFactory(), true);
 
                 // This path always starts from a default form state; the edit path passes the
                 // caller's state instead.
-                t_my_form_holder.ConfigManager = new TreeConfigMainWindowWithRepositoryManager<ConfigurationVM, ConfigurationTreeWindowVM>(
-                    t_my_form_holder.Form,
+                formHolder.ConfigManager = new TreeConfigMainWindowWithRepositoryManager<ConfigurationVM, ConfigurationTreeWindowVM>(
+                    formHolder.Form,
                     docHolder,
                     repositoryManagerVm,
                     eventAggregator,
                     ConstructCurrentViewModel,
                     default(FormState));
 
-                t_my_form_holder.Form.DocHolder = docHolder;
+                formHolder.Form.DocHolder = docHolder;
 
-                t_my_form_holder.Form.BindCurrentConfig(t_my_form_holder.ConfigManager.GetCurentConfigVM());
+                formHolder.Form.BindCurrentConfig(formHolder.ConfigManager.GetCurentConfigVM());
 
-                t_my_form_holder.Form.Width = 1151d;
-                t_my_form_holder.Form.Height = 700d;
-                t_my_form_holder.Form.HelpUrl = helpURl;
-                t_my_form_holder.Form.Title = title;
-                t_my_form_holder.Form.BindWindowSettingsToFile("CutOpeningConfigWindowSettings.xml", true, true);
+                formHolder.Form.Width = 1151d;
+                formHolder.Form.Height = 700d;
+                formHolder.Form.HelpUrl = helpURl;
+                formHolder.Form.Title = title;
+                formHolder.Form.BindWindowSettingsToFile("CutOpeningConfigWindowSettings.xml", true, true);
 
                 // Element tracking is attached only in this path, not in ShowFormForConfigEdit.
-                UiTelemetryTracker.Init(t_my_form_holder.Form, "Cfg", false).AttachElementTracking();
+                UiTelemetryTracker.Init(formHolder.Form, "Cfg", false).AttachElementTracking();
 
-                return t_my_form_holder.Form.ShowDialog();
+                return formHolder.Form.ShowDialog();
             }
             return null;
         }
@@ -100,52 +100,52 @@ namespace CytaVia.CutOpening.Structural.MepOpenings.MepOpeningsConfig
             // Preloading happens only in the edit path.
             Preloader.Load();
 
-            var t_my_form_holder = new TMainWindow2Shower<ConfigurationTreeWindowVM>("60166945-F6C8-46F0-AF09-9769F1C218A5");
+            var formHolder = new TMainWindow2Shower<ConfigurationTreeWindowVM>("60166945-F6C8-46F0-AF09-9769F1C218A5");
 
-            if (!t_my_form_holder.WasAlreadyOpened)
+            if (!formHolder.WasAlreadyOpened)
             {
                 var resourceDictionary = new ResourceDictionary { Source = new Uri("pack://application:,,,/CytaVia.CutOpening.Structural;component/MepOpenings/MepOpeningsConfig/ConfigTemplates/ConfigTemplates.xaml", UriKind.RelativeOrAbsolute) };
-                t_my_form_holder.Form.Resources.MergedDictionaries.Add(resourceDictionary);
+                formHolder.Form.Resources.MergedDictionaries.Add(resourceDictionary);
 
                 var docHolder = new DocumentContainer(uiApp, false, true);
 
                 IEventAggregator eventAggregator = new EventAggregator();
-                var testPath = ConfigManagerCutOpening.GetCOConfigurationsFolderPath();
+                var configurationsFolderPath = ConfigManagerCutOpening.GetCOConfigurationsFolderPath();
                 var repositoryManagerVm =
-                    new RepositoryManagerFactory<ConfigurationVM>().ConstructRepositoryManager(eventAggregator, testPath, "",
+                    new RepositoryManagerFactory<ConfigurationVM>().ConstructRepositoryManager(eventAggregator, configurationsFolderPath, "",
                         new DefaultInterferenceConfigFactory(), true);
 
-                t_my_form_holder.ConfigManager = new TreeConfigMainWindowWithRepositoryManager<ConfigurationVM, ConfigurationTreeWindowVM>(
-                    t_my_form_holder.Form,
+                formHolder.ConfigManager = new TreeConfigMainWindowWithRepositoryManager<ConfigurationVM, ConfigurationTreeWindowVM>(
+                    formHolder.Form,
                     docHolder,
                     repositoryManagerVm,
                     eventAggregator,
                     ConstructCurrentViewModel,
                     formState);
 
-                t_my_form_holder.Form.DocHolder = new DocumentContainer(uiApp, false, true);
+                formHolder.Form.DocHolder = new DocumentContainer(uiApp, false, true);
 
                 // With a null initialConfig nothing is bound here, unlike ShowForm, which binds
                 // the manager's current config.
                 if (initialConfig != null)
                 {
-                    t_my_form_holder.Form.BindCurrentConfig(new ConfigurationTreeWindowVM(eventAggregator, docHolder, initialConfig));
+                    formHolder.Form.BindCurrentConfig(new ConfigurationTreeWindowVM(eventAggregator, docHolder, initialConfig));
 
                 }
 
-                t_my_form_holder.Form.Width = 1151d;
-                t_my_form_holder.Form.Height = 700d;
-                t_my_form_holder.Form.HelpUrl = helpURl;
-                t_my_form_holder.Form.Title = title;
-                t_my_form_holder.Form.BindWindowSettingsToFile("CutOpeningConfigWindowSettings.xml", true, true);
+                formHolder.Form.Width = 1151d;
+                formHolder.Form.Height = 700d;
+                formHolder.Form.HelpUrl = helpURl;
+                formHolder.Form.Title = title;
+                formHolder.Form.BindWindowSettingsToFile("CutOpeningConfigWindowSettings.xml", true, true);
 
-                var dialogResult = t_my_form_holder.Form.ShowDialog();
+                var dialogResult = formHolder.Form.ShowDialog();
                 // A null result from closing the window counts the same as false.
                 if (dialogResult.HasValue && dialogResult.Value == true)
                 {
                     // The result comes from the manager's current config, which may differ from
                     // the initialConfig passed in.
-                    return t_my_form_holder.ConfigManager.GetCurentConfigVM().SAS;
+                    return formHolder.ConfigManager.GetCurentConfigVM().SAS;
                 }
             }
             return null;
